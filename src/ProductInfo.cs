@@ -1,0 +1,44 @@
+using System.IO.Compression;
+using System.Windows;
+
+namespace LordeFen
+{
+    public static class ProductInfo
+    {
+        /// <summary>
+        /// Static and shared across the process; it defaults to RemotePC until it is set.
+        /// </summary>
+        public static ProductTypeEnum ProductType;
+        public static SetupTypeEnum SetupType;
+        /// <summary>
+        /// Computed on each read, so it follows later changes to ProductType.
+        /// </summary>
+        public static string Name
+        {
+            get
+            {
+                return GetProductname();
+            }
+        }
+        /// <summary>
+        /// Any ProductType without its own branch falls back to "RemotePC", the same text as the
+        /// RemotePC case.
+        /// </summary>
+        private static string GetProductname()
+        {
+            if (ProductType == ProductTypeEnum.RemotePC)
+            {
+                return "RemotePC";
+            }
+            if (ProductType == ProductTypeEnum.RemoteDesktop)
+            {
+                return "RemoteDesktop Client";
+            }
+            if (ProductType == ProductTypeEnum.HelpDeskViewer)
+            {
+                return "HelpDesk Viewer";
+            }
+            return "RemotePC";
+        }
+    }
+}
