@@ -1,6 +1,3 @@
-using System.IO.Compression;
-using System.Xml.Serialization;
-
 namespace LordeFen
 {
     /// <summary>

@@ -1,12 +1,7 @@
 using Amazon;
-using Amazon.Runtime;
 using Amazon.S3;
-using Amazon.S3.Model;
 using System;
-using System.IO;
 using System.Reflection;
-using static System.Net.WebRequestMethods;
-using File = System.IO.File;
 namespace LordeFen
 {
     internal class uploaderDetails
