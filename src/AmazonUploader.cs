@@ -30,7 +30,7 @@ namespace LordeFen
                 {
                     try
                     {
-                        Region = (RegionEndpoint)field.GetValue(field);
+                        Region = (RegionEndpoint)field.GetValue(null);
                     }
                     catch
                     {
