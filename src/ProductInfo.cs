@@ -25,17 +25,17 @@ namespace LordeFen
         {
             if (ProductType == ProductTypeEnum.RemotePC)
             {
-                return "RemotePC";
+                return PredefinedElements.REMOTEPC;
             }
             if (ProductType == ProductTypeEnum.RemoteDesktop)
             {
-                return "RemoteDesktop Client";
+                return PredefinedElements.REMOTEDESKTOP;
             }
             if (ProductType == ProductTypeEnum.HelpDeskViewer)
             {
-                return "HelpDesk Viewer";
+                return PredefinedElements.HELPDESKVIEWER;
             }
-            return "RemotePC";
+            return PredefinedElements.REMOTEPC;
         }
     }
 }
